@@ -1,0 +1,11 @@
+/*
+ * Income receipt built on SimpleFiscalItem and marked reversible through IReversableFiscalItem.
+ */
+using com.aldalin.brasalor.Domain.DRAFTS.Entities.FiscalItems;
+
+namespace com.aldalin.brasalor.Domain.Entities.FiscalItems
+{
+    public class IncomeFiscalItem : SimpleFiscalItem, IReversableFiscalItem
+    {
+    }
+}
