@@ -1,0 +1,6 @@
+namespace com.aldalin.brasalor.Domain.Entities.Catalogs
+{
+    public class CertificateKeyUsage : AbstractDataObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.aldalin.brasalor.Domain.Entities.KKMs.RegistrationCards
+{
+    public class RegistrationCard : AbstractDataObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.aldalin.brasalor.Domain.Entities.Nodes
+{
+    public class NodeEntity : AbstractDataObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.aldalin.brasalor.Domain.Entities.Others
+{
+    public class Taxation : AbstractDataObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.aldalin.brasalor.Domain.Entities.ThirdPartySystem.Interfaces
+{
+    public abstract class TPSAbstractInterface
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.aldalin.brasalor.Domain.Entities.Users
+{
+    public abstract class AbstractAreaUser : AbstractDataObject
+    {
+    }
+}
