@@ -33,7 +33,11 @@ namespace DevExpress.XtraEditors
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             BackColor = Color.Transparent;
-            Appearance.Changed += (s, e) => UpdateSize();
+            Appearance.Changed += (s, e) =>
+            {
+                if (Appearance.Font != null) Font = Appearance.Font;
+                UpdateSize();
+            };
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -54,8 +58,6 @@ namespace DevExpress.XtraEditors
             set { toolTipController = value; value?.Attach(this, () => ToolTip); }
         }
 
-        private Font TextFont => Appearance.Font ?? Font;
-
         private bool Wraps => Appearance.TextOptions.WordWrap == WordWrap.Wrap || AutoSizeMode == LabelAutoSizeMode.Vertical;
 
         private int ImageWidth => Appearance.Image == null ? 0 : Appearance.Image.Width + ImageGap;
@@ -67,8 +69,8 @@ namespace DevExpress.XtraEditors
         {
             var image = Appearance.Image;
             var text = Wraps
-                ? TextRenderer.MeasureText(Text, TextFont, new Size(Math.Max(1, Width - ImageWidth), int.MaxValue), TextFormatFlags.WordBreak)
-                : TextRenderer.MeasureText(Text, TextFont);
+                ? TextRenderer.MeasureText(Text, Font, new Size(Math.Max(1, Width - ImageWidth), int.MaxValue), TextFormatFlags.WordBreak)
+                : TextRenderer.MeasureText(Text, Font);
             var height = Math.Max(text.Height, image?.Height ?? 0);
             return new Size(Wraps ? Width : ImageWidth + text.Width, height);
         }
@@ -100,7 +102,7 @@ namespace DevExpress.XtraEditors
                 e.Graphics.DrawImage(image, 0, (Height - image.Height) / 2, image.Width, image.Height);
             }
             var flags = Wraps ? TextFormatFlags.WordBreak : TextFormatFlags.VerticalCenter;
-            TextRenderer.DrawText(e.Graphics, Text, TextFont, new Rectangle(ImageWidth, 0, Width - ImageWidth, Height), ForeColor, flags);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(ImageWidth, 0, Width - ImageWidth, Height), ForeColor, flags);
             base.OnPaint(e);
         }
     }

@@ -19,6 +19,7 @@ using com.aldalin.brasalor.CryptoCore.EDocument.Checker;
 using com.aldalin.brasalor.CryptoCore.Providers;
 using com.aldalin.brasalor.CryptoCore.XmlContainers;
 using com.aldalin.brasalor.EDocumentViewer.Classes;
+using AppContext = com.aldalin.brasalor.EDocumentViewer.Classes.AppContext;
 using com.aldalin.brasalor.EDocumentViewer.Classes.ApplicationCommands;
 using com.aldalin.brasalor.EDocumentViewer.Classes.ApplicationCommands.Commands;
 using com.aldalin.brasalor.EDocumentViewer.Classes.FileAssociations;
