@@ -224,6 +224,20 @@ namespace DevExpress.Utils
 
             protected override bool ShowWithoutActivation => true;
 
+            /// <summary>
+            /// A pop-up tool window, which window managers leave undecorated.
+            /// </summary>
+            protected override CreateParams CreateParams
+            {
+                get
+                {
+                    var parameters = base.CreateParams;
+                    parameters.Style = unchecked((int)0x80000000);
+                    parameters.ExStyle |= 0x80 | 0x8;
+                    return parameters;
+                }
+            }
+
             protected override void OnPaint(PaintEventArgs e)
             {
                 e.Graphics.DrawRectangle(SystemPens.InfoText, 0, 0, Width - 1, Height - 1);

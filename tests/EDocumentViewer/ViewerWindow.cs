@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using com.aldalin.brasalor.EDocumentViewer.Forms;
 
@@ -32,6 +33,50 @@ namespace com.aldalin.brasalor.Tests.EDocumentViewer
             MenuItem(menuItem).PerformClick();
             Application.DoEvents();
         }
+
+        /// <summary>
+        /// Runs the action, handing each modal dialog that it opens (message boxes, file dialogs) to answer;
+        /// returns those dialogs.
+        /// </summary>
+        public static List<Form> Answering(Action<Form> answer, Action action)
+        {
+            var dialogs = new List<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !dialogs.Contains(x)).ToList())
+                    {
+                        dialogs.Add(dialog);
+                        answer(dialog);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return dialogs;
+        }
+
+        public static void Cancel(Form dialog)
+        {
+            dialog.DialogResult = DialogResult.Cancel;
+        }
+
+        /// <summary>
+        /// Answers a save dialog with the path.
+        /// </summary>
+        public static void SaveAs(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(x => x.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            dialog.Controls.OfType<Button>().Single(x => x.Text == "Save").PerformClick();
+        }
+
+        /// <summary>
+        /// The texts that a message box shows.
+        /// </summary>
+        public static IEnumerable<string> Texts(Form dialog) =>
+            dialog.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(string))
+                .Select(x => (string)x.GetValue(dialog)).Concat(new[] { dialog.Text });
 
         public void Dispose()
         {

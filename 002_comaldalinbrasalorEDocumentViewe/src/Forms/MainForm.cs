@@ -218,6 +218,9 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
 
         private void InitializeCertificateExportDialog()
         {
+            // An unsigned document has no certificate to export.
+            if (EDocumentCertificate == null) return;
+
             certificateExportDialog.DefaultExt = PublicKeyCertificateDefaultExtension;
             certificateExportDialog.Filter = "Все файлы (*.*)|*.*|Файл электронного документа (*{0})|*{0}".FillWith(PublicKeyCertificateDefaultExtension);
             certificateExportDialog.FilterIndex = 2;
@@ -468,8 +471,12 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             try
             {
                 // In .NET Framework this uses shell execution, so a file path launches the
-                // application associated with its extension.
-                Process.Start(fileName);
+                // application associated with its extension. Mono's shell execution runs only
+                // programs, so on Unix the desktop's file handler, xdg-open, is called for it.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + fileName + "\"");
+                else
+                    Process.Start(fileName);
             }
             catch (Exception ex)
             {
