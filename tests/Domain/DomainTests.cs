@@ -64,6 +64,12 @@ namespace com.aldalin.brasalor.Tests.Domain
             var entry = new OutgoingEntry { Attributes = "" };
             Assert.Empty(entry.GetAttributes());
             Assert.Equal("", entry.Attributes);
+
+            var newEntry = new AnalyticOutgoingEntry();
+            Assert.Equal("", newEntry.Attributes);
+            Assert.False(newEntry.HasAttributes(EntryAttributes.Service));
+            newEntry.AddAttributes(EntryAttributes.Exchange);
+            Assert.Equal("EXCHANGE", newEntry.Attributes);
         }
 
         [Fact]

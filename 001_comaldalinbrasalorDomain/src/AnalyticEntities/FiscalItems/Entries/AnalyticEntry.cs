@@ -85,8 +85,7 @@ namespace com.aldalin.brasalor.Domain.AnalyticEntities.FiscalItems.Entries
         #region Attributes
 
         /// <summary>
-        /// Its list stays null until SetAttributes or the Attributes setter runs, so AddAttributes
-        /// needs one of those first.
+        /// Its list starts empty.
         /// </summary>
         private AttributeContainer attributeContainer = new AttributeContainer();
 

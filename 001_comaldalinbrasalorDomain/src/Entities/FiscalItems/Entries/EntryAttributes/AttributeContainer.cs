@@ -7,9 +7,9 @@ namespace com.aldalin.brasalor.Domain.Entities.FiscalItems.Entries.EntryAttribut
     public class AttributeContainer
     {
         /// <summary>
-        /// Null until SetAttributes runs; AddAttributes and HasAttributes need it set first.
+        /// Empty until attributes are set or added.
         /// </summary>
-        public List<EntryAttributeBase> AttributeCollection { get; private set; }
+        public List<EntryAttributeBase> AttributeCollection { get; private set; } = new List<EntryAttributeBase>();
 
         public void SetAttributes(params EntryAttributeBase[] attributes)
         {
