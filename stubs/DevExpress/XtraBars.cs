@@ -211,6 +211,11 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; }
         public bool AllowShowToolbarsPopup { get; set; }
 
+        public BarManager(IContainer container)
+        {
+            container.Add(this);
+        }
+
         void ISupportInitialize.BeginInit() { }
 
         void ISupportInitialize.EndInit()

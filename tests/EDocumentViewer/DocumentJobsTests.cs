@@ -66,16 +66,20 @@ namespace com.aldalin.brasalor.Tests.EDocumentViewer
                 Assert.All(new[] { "sbOpenDocument", "sbExportDocument", "sbCheckSignature", "sbOpenCertificate", "sbExportCertificate" },
                     name => Assert.True(window.Control<SimpleButton>(name).Enabled, name));
 
-                var unsigned = Write("unsigned.edoc", EDocuments.Unsigned());
-                Assert.True(window.Form.OpenEDocumentSilently(unsigned));
-                Assert.False(window.Control<SimpleButton>("sbOpenCertificate").Enabled);
-                Assert.True(window.Control<SimpleButton>("sbCheckSignature").Enabled);
-
                 var notEDocument = Write("notes.edoc", "<Notes>nothing signed</Notes>");
                 var opened = true;
                 var boxes = ViewerWindow.Answering(ViewerWindow.Cancel, () => opened = window.Form.OpenEDocumentSilently(notEDocument));
                 Assert.False(opened);
                 Assert.Contains("Файл 'notes.edoc' не является электронным документом.", ViewerWindow.Texts(boxes.Single()));
+                // The sample stays open, and its signature is the one checked.
+                Assert.Equal("sample.edoc - EDocumentViewer", window.Form.Text);
+                window.Control<SimpleButton>("sbCheckSignature").PerformClick();
+                Assert.Equal("WARNING", window.Controls.OfType<SignatureVerificationResultViewer>().Single().Value.Status);
+
+                var unsigned = Write("unsigned.edoc", EDocuments.Unsigned());
+                Assert.True(window.Form.OpenEDocumentSilently(unsigned));
+                Assert.False(window.Control<SimpleButton>("sbOpenCertificate").Enabled);
+                Assert.True(window.Control<SimpleButton>("sbCheckSignature").Enabled);
 
                 boxes = ViewerWindow.Answering(ViewerWindow.Cancel, () => opened = window.Form.OpenEDocumentSilently(Path.Combine(folder, "missing.edoc")));
                 Assert.False(opened);

@@ -28,6 +28,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.panelControl = new DevExpress.XtraEditors.PanelControl();
             this.navBarControl = new DevExpress.XtraNavBar.NavBarControl();
@@ -59,7 +60,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             this.lcSigningDateTime = new DevExpress.XtraEditors.LabelControl();
             this.nbgDescription = new DevExpress.XtraNavBar.NavBarGroup();
             this.nbgSignature = new DevExpress.XtraNavBar.NavBarGroup();
-            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.barMainMenu = new DevExpress.XtraBars.Bar();
             this.bsiFile = new DevExpress.XtraBars.BarSubItem();
             this.bbiOpen = new DevExpress.XtraBars.BarButtonItem();

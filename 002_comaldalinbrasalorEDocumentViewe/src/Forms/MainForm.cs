@@ -98,7 +98,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             var initializationDone = InitializationDone;
             if (InitializationDone.IsNotNull())
             {
-                initializationDone.RaiseEvent(InitializationDone, EventArgs.Empty);
+                initializationDone.RaiseEvent(this, EventArgs.Empty);
             }
 
             Activate();
@@ -131,12 +131,18 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
         {
             try
             {
-                eDocument = FileHelper.ReadText(path);
-                eDocumentPrototype = new XmlSerializationHelper<EDocumentPrototype>().Deserialize(eDocument);
-                fileType = new FileTypeProvider().Get(eDocumentPrototype.Content.Type);
+                // Everything is read first, so a file that fails leaves the open document as it is.
+                var text = FileHelper.ReadText(path);
+                var prototype = new XmlSerializationHelper<EDocumentPrototype>().Deserialize(text);
+                var type = new FileTypeProvider().Get(prototype.Content.Type);
                 
-                var edocDocument = new EDocumentXmlDocument(eDocument);
-                EDocumentCertificate = edocDocument.ExtractSignatureCertificate();
+                var edocDocument = new EDocumentXmlDocument(text);
+                var certificate = edocDocument.ExtractSignatureCertificate();
+
+                eDocument = text;
+                eDocumentPrototype = prototype;
+                fileType = type;
+                EDocumentCertificate = certificate;
 
                 Text = "{0} - {1}".FillWith(Path.GetFileName(path), "EDocumentViewer");
 
@@ -154,8 +160,12 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             {
                 Log.Error(ex);
                 // FormatException selects the wrong-format text; every other failure gets the
-                // generic open error. A new TopMost owner keeps the box above other windows.
-                MessageBox.Show(new Form { TopMost = true }, (string.Format(ex is FormatException ? Resources.EdocFileWrongFormat : Resources.EdocOpenFileError, Path.GetFileName(path))), Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // generic open error. A new TopMost owner keeps the box above other windows and is
+                // disposed with it.
+                using (var owner = new Form { TopMost = true })
+                {
+                    MessageBox.Show(owner, (string.Format(ex is FormatException ? Resources.EdocFileWrongFormat : Resources.EdocOpenFileError, Path.GetFileName(path))), Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
 
             return false;
