@@ -79,6 +79,7 @@ namespace com.aldalin.brasalor.Tests.EDocumentViewer
                 var unsigned = Write("unsigned.edoc", EDocuments.Unsigned());
                 Assert.True(window.Form.OpenEDocumentSilently(unsigned));
                 Assert.False(window.Control<SimpleButton>("sbOpenCertificate").Enabled);
+                Assert.Equal("значение не указано", window.Control<LabelControl>("lcCertificateDescription").Text);
                 Assert.True(window.Control<SimpleButton>("sbCheckSignature").Enabled);
 
                 boxes = ViewerWindow.Answering(ViewerWindow.Cancel, () => opened = window.Form.OpenEDocumentSilently(Path.Combine(folder, "missing.edoc")));

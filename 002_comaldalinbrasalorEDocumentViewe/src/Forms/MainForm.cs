@@ -196,10 +196,14 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             lcSigningDateTime.SetText(eDocumentPrototype.SigningDateTime);
 
             lcCertificateDescription.Appearance.Image = fileIconProvider.GetSmallIcon(PublicKeyCertificateDefaultExtension).GetImage();
-            // Without a certificate the label keeps its current text.
+            // Without a certificate the label shows that there is no value.
             if (EDocumentCertificate.IsNotNull())
             {
                 lcCertificateDescription.SetText(EDocumentCertificate.GetNameInfo(X509NameType.SimpleName, false));    
+            }
+            else
+            {
+                lcCertificateDescription.SetText(null);
             }
             
             sbOpenCertificate.Enabled = EDocumentCertificate.IsNotNull();
