@@ -16,7 +16,7 @@ namespace com.aldalin.brasalor.Tests.EDocumentViewer
         public void StartShowsTheVersionAndInstallsTheAssociation()
         {
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\Classes\.edoc", false);
-            Assert.True(new ApplicationAssociationInstaller().IsNotInstallled());
+            Assert.True(new ApplicationAssociationInstaller().IsNotInstalled());
 
             using (var window = new ViewerWindow())
             {
@@ -24,7 +24,7 @@ namespace com.aldalin.brasalor.Tests.EDocumentViewer
                 Assert.Equal("Версия приложения: 1.0.0", statusBar.Items[0].Text);
                 Assert.Equal(new[] { "Файл", "Документ", "Подпись", "Инструменты" },
                     window.Controls.OfType<MenuStrip>().Single().Items.OfType<ToolStripMenuItem>().Where(x => x.Available).Select(x => x.Text));
-                Assert.False(new ApplicationAssociationInstaller().IsNotInstallled());
+                Assert.False(new ApplicationAssociationInstaller().IsNotInstalled());
             }
         }
 
@@ -37,10 +37,10 @@ namespace com.aldalin.brasalor.Tests.EDocumentViewer
                 {
                     command.SetValue("", "\"/usr/bin/other\" \"%1\"");
                 }
-                Assert.True(new ApplicationAssociationInstaller().IsNotInstallled());
+                Assert.True(new ApplicationAssociationInstaller().IsNotInstalled());
 
                 window.Click("Ассоциировать приложение с соответствующими\r\nтипами файлов");
-                Assert.False(new ApplicationAssociationInstaller().IsNotInstallled());
+                Assert.False(new ApplicationAssociationInstaller().IsNotInstalled());
             }
         }
 

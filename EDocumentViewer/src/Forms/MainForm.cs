@@ -96,7 +96,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             // Raised after the startup command, so a listener sees any command-line document
             // already opened.
             var initializationDone = InitializationDone;
-            if (InitializationDone.IsNotNull())
+            if (initializationDone.IsNotNull())
             {
                 initializationDone.RaiseEvent(this, EventArgs.Empty);
             }
@@ -164,7 +164,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
                 // disposed with it.
                 using (var owner = new Form { TopMost = true })
                 {
-                    MessageBox.Show(owner, (string.Format(ex is FormatException ? Resources.EdocFileWrongFormat : Resources.EdocOpenFileError, Path.GetFileName(path))), Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(owner, string.Format(ex is FormatException ? Resources.EdocFileWrongFormat : Resources.EdocOpenFileError, Path.GetFileName(path)), Resources.AppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 
@@ -457,7 +457,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
                 }
                 else
                 {
-                    if(applicationAssociationInstaller.IsNotInstallled())
+                    if(applicationAssociationInstaller.IsNotInstalled())
                     {
                         applicationAssociationInstaller.Install();
                     }
@@ -467,7 +467,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             {
                 var msg = "Произошла ошибка при ассоциировании файлов '.edoc' приложению 'EDocumentViewer'";
                 // Permission failures get an extra hint about account rights.
-                if ((e is System.Security.SecurityException || e is UnauthorizedAccessException))
+                if (e is System.Security.SecurityException || e is UnauthorizedAccessException)
                 {
                     msg += " - вашей учетной записи не хватает прав доступа.";
                 }
@@ -494,7 +494,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms
             }
             catch (Exception ex)
             {
-                if ((ex is Win32Exception) && ((Win32Exception)ex).NativeErrorCode == 1155)
+                if (ex is Win32Exception win32Exception && win32Exception.NativeErrorCode == 1155)
                 {
                     //если запрошенный тип файла не ассоциирован ни с одним приложением - выводим ошибку
                     MessageBox.Show(("Указанный вами файл: {0} не может быть открыт автоматически.\r\n" + "Система не может определить программу для его открытия.")

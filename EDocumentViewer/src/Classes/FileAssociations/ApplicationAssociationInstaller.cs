@@ -39,7 +39,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Classes.FileAssociations
         /// <summary>
         /// True when .edoc files are not opened by this application's executable.
         /// </summary>
-        public bool IsNotInstallled()
+        public bool IsNotInstalled()
         {
             var progId = Registry.GetValue(@"HKEY_CURRENT_USER\" + ClassesKey + Extension, "", null) as string;
             var command = progId == null ? null : Registry.GetValue(@"HKEY_CURRENT_USER\" + ClassesKey + progId + @"\shell\open\command", "", null) as string;

@@ -35,7 +35,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
         private DevExpress.XtraLayout.LayoutControlItem lciCertificateAuthority;
         private DevExpress.XtraLayout.LayoutControlItem lciCertificateExpiration;
         private DevExpress.XtraLayout.LayoutControlItem lciCertificateRevocation;
-        private ToolTipController commmonToolTipController;
+        private ToolTipController commonToolTipController;
         private ToolTipController customToolTipController;
         private IContainer components = null;
         
@@ -216,7 +216,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
             var resources = new ComponentResourceManager( typeof( SignatureVerificationResultViewer ) );
             lcBaseLayoutControl = new DevExpress.XtraLayout.LayoutControl();
             lcCertificateRevocation = new LabelControl();
-            commmonToolTipController = new ToolTipController( components );
+            commonToolTipController = new ToolTipController( components );
             lcCertificateExpiration = new LabelControl();
             lcSignatureValid = new LabelControl();
             lcCertificateAuthority = new LabelControl();
@@ -263,17 +263,17 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
             lcCertificateRevocation.StyleController = lcBaseLayoutControl;
             lcCertificateRevocation.TabIndex = 20;
             lcCertificateRevocation.Text = "сертификат не отозван";
-            lcCertificateRevocation.ToolTipController = commmonToolTipController;
+            lcCertificateRevocation.ToolTipController = commonToolTipController;
             lcCertificateRevocation.ToolTipTitle = "Пункт: рег.свидетельство не отозвано ";
             lcCertificateRevocation.Click += new EventHandler( itemCheckingResultLabelControl_Click );
             // 
-            // commmonToolTipController
+            // commonToolTipController
             // 
-            commmonToolTipController.AutoPopDelay = 30000;
-            commmonToolTipController.CloseOnClick = DefaultBoolean.True;
-            commmonToolTipController.InitialDelay = 1000;
-            commmonToolTipController.ToolTipLocation = ToolTipLocation.Fixed;
-            commmonToolTipController.BeforeShow += new ToolTipControllerBeforeShowEventHandler( toolTipController_BeforeShow );
+            commonToolTipController.AutoPopDelay = 30000;
+            commonToolTipController.CloseOnClick = DefaultBoolean.True;
+            commonToolTipController.InitialDelay = 1000;
+            commonToolTipController.ToolTipLocation = ToolTipLocation.Fixed;
+            commonToolTipController.BeforeShow += new ToolTipControllerBeforeShowEventHandler( toolTipController_BeforeShow );
             // 
             // lcCertificateExpiration
             // 
@@ -285,7 +285,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
             lcCertificateExpiration.StyleController = lcBaseLayoutControl;
             lcCertificateExpiration.TabIndex = 19;
             lcCertificateExpiration.Text = "срок действия сертификата валиден";
-            lcCertificateExpiration.ToolTipController = commmonToolTipController;
+            lcCertificateExpiration.ToolTipController = commonToolTipController;
             lcCertificateExpiration.ToolTipTitle = "Пункт: срок действия рег.свидетельства валиден";
             lcCertificateExpiration.Click += new EventHandler( itemCheckingResultLabelControl_Click );
             // 
@@ -299,7 +299,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
             lcSignatureValid.StyleController = lcBaseLayoutControl;
             lcSignatureValid.TabIndex = 16;
             lcSignatureValid.Text = "значение подписи верно";
-            lcSignatureValid.ToolTipController = commmonToolTipController;
+            lcSignatureValid.ToolTipController = commonToolTipController;
             lcSignatureValid.ToolTipTitle = "Пункт: значение подписи верно";
             lcSignatureValid.Click += new EventHandler( itemCheckingResultLabelControl_Click );
             // 
@@ -313,7 +313,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
             lcCertificateAuthority.StyleController = lcBaseLayoutControl;
             lcCertificateAuthority.TabIndex = 18;
             lcCertificateAuthority.Text = "сертификат разрешено применять для подписи";
-            lcCertificateAuthority.ToolTipController = commmonToolTipController;
+            lcCertificateAuthority.ToolTipController = commonToolTipController;
             lcCertificateAuthority.ToolTipTitle = "Пункт: рег.свидетельство разрешено применять для подписи";
             lcCertificateAuthority.Click += new EventHandler( itemCheckingResultLabelControl_Click );
             // 
@@ -327,7 +327,7 @@ namespace com.aldalin.brasalor.EDocumentViewer.Forms.Controls
             lcCertificateIssuer.StyleController = lcBaseLayoutControl;
             lcCertificateIssuer.TabIndex = 17;
             lcCertificateIssuer.Text = "сертификат выпущен доверенным УЦ";
-            lcCertificateIssuer.ToolTipController = commmonToolTipController;
+            lcCertificateIssuer.ToolTipController = commonToolTipController;
             lcCertificateIssuer.ToolTipTitle = "Пункт: рег.свидетельство выпущено доверенным УЦ";
             lcCertificateIssuer.Click += new EventHandler( itemCheckingResultLabelControl_Click );
             // 
